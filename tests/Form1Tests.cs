@@ -7,6 +7,17 @@ namespace Wordx1._2.Tests
 {
     public class Form1Tests
     {
+        // Writes text to a file in a new folder and opens form's dialog there: Mono's dialog can deadlock when closed
+        // while it still makes thumbnails of the images in its folder (its last folder may be /tmp).
+        private static string NewFile(Form1 form, string text)
+        {
+            var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            var path = Path.Combine(folder, "text.txt");
+            File.WriteAllText(path, text);
+            form.OpenFileDialog1.InitialDirectory = folder;
+            return path;
+        }
+
         // Answers the OpenFileDialog that the next click opens: types fileName into its file-name box and clicks button.
         private static void Answer(string fileName, string button)
         {
@@ -28,11 +39,10 @@ namespace Wordx1._2.Tests
         [Fact]
         public void LoadButtonsReadTheChosenFileIntoTheirPanes()
         {
-            var path = Path.GetTempFileName();
-            File.WriteAllText(path, "first\nsecond");
             using (var form = new Form1())
             {
                 form.Show();
+                var path = NewFile(form, "first\nsecond");
                 var buttons = new[] { form.Button1, form.Button2, form.Button3, form.Button4, form.Button5, form.Button6 };
                 var panes = new[] { form.TextBox1, form.TextBox2, form.TextBox3, form.TextBox4, form.TextBox5, form.TextBox6 };
                 for (var i = 0; i < buttons.Length; i++)
@@ -42,24 +52,23 @@ namespace Wordx1._2.Tests
                     buttons[i].PerformClick();
                 }
                 Assert.Equal(Enumerable.Repeat("first\r\nsecond\r\n", 6), panes.Select(p => p.Text));
+                Directory.Delete(Path.GetDirectoryName(path), true);
             }
-            File.Delete(path);
         }
 
         [Fact]
         public void CancellingTheDialogLeavesThePaneAsItWas()
         {
-            var path = Path.GetTempFileName();
-            File.WriteAllText(path, "new");
             using (var form = new Form1())
             {
                 form.Show();
+                var path = NewFile(form, "new");
                 form.TextBox1.Text = "kept";
                 Answer(path, "Cancel");
                 form.Button1.PerformClick();
                 Assert.Equal("kept", form.TextBox1.Text);
+                Directory.Delete(Path.GetDirectoryName(path), true);
             }
-            File.Delete(path);
         }
 
         [Fact]
