@@ -18,6 +18,7 @@ namespace Wordx1._2
             {
                 TextBox1.Text = TextBox1.Text + sr.ReadLine() + "\r\n";
             }
+            sr.Close();
         }
 
         private void Button2_Click(object sender, EventArgs e)
@@ -32,6 +33,7 @@ namespace Wordx1._2
             {
                 TextBox2.Text = TextBox2.Text + sr.ReadLine() + "\r\n";
             }
+            sr.Close();
         }
 
         private void Button3_Click(object sender, EventArgs e)
@@ -46,6 +48,7 @@ namespace Wordx1._2
             {
                 TextBox3.Text = TextBox3.Text + sr.ReadLine() + "\r\n";
             }
+            sr.Close();
         }
 
         private void Button4_Click(object sender, EventArgs e)
@@ -60,6 +63,7 @@ namespace Wordx1._2
             {
                 TextBox4.Text = TextBox4.Text + sr.ReadLine() + "\r\n";
             }
+            sr.Close();
         }
 
         private void Button5_Click(object sender, EventArgs e)
@@ -74,6 +78,7 @@ namespace Wordx1._2
             {
                 TextBox5.Text = TextBox5.Text + sr.ReadLine() + "\r\n";
             }
+            sr.Close();
         }
 
         private void Button6_Click(object sender, EventArgs e)
@@ -88,6 +93,7 @@ namespace Wordx1._2
             {
                 TextBox6.Text = TextBox6.Text + sr.ReadLine() + "\r\n";
             }
+            sr.Close();
         }
 
         private void Form1_Load(object sender, EventArgs e)

@@ -52,6 +52,7 @@ namespace Wordx1._2.Tests
                     buttons[i].PerformClick();
                 }
                 Assert.Equal(Enumerable.Repeat("first\r\nsecond\r\n", 6), panes.Select(p => p.Text));
+                File.Open(path, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
                 Directory.Delete(Path.GetDirectoryName(path), true);
             }
         }
